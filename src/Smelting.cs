@@ -1,0 +1,10 @@
+namespace MCPC_Crafting_Wiki
+{
+    /// <summary>
+    /// The recipe window for one smelting row. It holds the same picture, description and title
+    /// as the crafting window.
+    /// </summary>
+    public class Smelting : Crafting
+    {
+    }
+}
