@@ -1171,6 +1171,8 @@ namespace MCPC_Crafting_Wiki
             this.btnUpdate.TabIndex = 3;
             this.btnUpdate.Text = "Update";
             this.btnUpdate.Theme = MetroFramework.MetroThemeStyle.Light;
+            this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
+            this.btnUpdate.MouseHover += new System.EventHandler(this.btnUpdate_MouseHover);
             // 
             // updateLabel
             // 

@@ -12,6 +12,7 @@ using System.Diagnostics;
 using System.Net.NetworkInformation;
 using System.Threading;
 using System.IO;
+using System.Configuration;
 
 namespace MCPC_Crafting_Wiki
 {
@@ -671,6 +672,7 @@ namespace MCPC_Crafting_Wiki
                 try
                 {
                     string url = "https://updates.wiki-app.example/MCPC/";
+                    url = ConfigurationManager.AppSettings["UpdateUrl"] ?? url;
                     string updateName = "MCPC-Crafting-Wiki.zip";
 
                     string availableVersion;
@@ -683,6 +685,7 @@ namespace MCPC_Crafting_Wiki
                     // Only the first line of the version file is used. A blank file gives null,
                     // which differs from Version and so triggers the update prompt.
                     availableVersion = reader.ReadLine();
+                    response.Close();
 
                     if (getVersion() != availableVersion) //Jika Versi Software Kadaluarsa
                     {
@@ -1888,6 +1891,7 @@ namespace MCPC_Crafting_Wiki
             {
                 MailMessage email = new MailMessage();
                 SmtpClient smtpc = new SmtpClient("smtp.gmail.com");
+                smtpc.Host = ConfigurationManager.AppSettings["SmtpHost"] ?? smtpc.Host;
                 email.From = new MailAddress("feedback@wiki-app.example", "Admin MCPC Crafting Wiki");
                 email.To.Add("feedback@wiki-app.example");
                 // The subject line carries the raw name. Only the HTML body uses the encoded
@@ -1943,6 +1947,7 @@ namespace MCPC_Crafting_Wiki
         public void checkForUpdate()
         {
             string url = "https://updates.wiki-app.example/MCPC/";
+            url = ConfigurationManager.AppSettings["UpdateUrl"] ?? url;
             string updateName = "MCPC-Crafting-Wiki.zip";
 
             string availableVersion;
@@ -1953,6 +1958,7 @@ namespace MCPC_Crafting_Wiki
             StreamReader reader = new StreamReader(data);
 
             availableVersion = reader.ReadLine();
+            response.Close();
 
             if (getVersion() != availableVersion) //Jika Versi Software Kadaluarsa
             {
