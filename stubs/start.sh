@@ -15,7 +15,9 @@ fi
 
 if ! listening 587; then
     if [ ! -f run/cert.pem ]; then
-        openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost \
+        # A subject of its own for each certificate: Mono finds the issuer by subject, and the
+        # user's trust store may still hold the certificate of another checkout.
+        openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/O=MCPC stand-in $(date +%s%N)/CN=localhost" \
             -addext subjectAltName=DNS:localhost -keyout run/key.pem -out run/cert.pem 2> run/openssl.log
     fi
     cert-sync --user run/cert.pem > run/cert-sync.log
