@@ -82,8 +82,7 @@ namespace MCPC_Crafting_Wiki.Tests
                 Crafting Open()
                 {
                     view.Items[row].Selected = true;
-                    ui.Main.GetType().GetMethod(list + "_MouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(ui.Main, new object[] { view, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                    ui.Call(list + "_MouseClick", view, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                     var f = (Crafting)ui.Windows.Last();
                     Assert.IsType(window, f);
                     Assert.Equal(cells[0], f.Text);
@@ -132,8 +131,7 @@ namespace MCPC_Crafting_Wiki.Tests
             ui.Run("1.0.0.5", () =>
             {
                 var label = ui.Get<Label>("metroLabel7");
-                ui.Main.GetType().GetMethod("metroLabel7_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(ui.Main, new object[] { label, System.EventArgs.Empty });
+                ui.Call("metroLabel7_Click", label, System.EventArgs.Empty);
                 Assert.Equal("Number: 5550100123", Clipboard.GetText());
                 Assert.Equal(new[] { "Copy Action: Successfully copy to clipboard" }, ui.Messages);
             });

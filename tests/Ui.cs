@@ -100,6 +100,10 @@ namespace MCPC_Crafting_Wiki.Tests
         /// <summary>A control or other member of Main, by its name in the designer file.</summary>
         public T Get<T>(string name) => (T)Field(Main, name);
 
+        /// <summary>Calls one of Main's private event handlers, as its control would.</summary>
+        public void Call(string handler, object sender, EventArgs args) =>
+            Main.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Main, new[] { sender, args });
+
         /// <summary>Selects the tab and clicks the button on it, as a user would.</summary>
         public void Click(int tab, string button)
         {
