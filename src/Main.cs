@@ -1924,15 +1924,23 @@ namespace MCPC_Crafting_Wiki
             btnSend.Invoke(new UpdateUi(CompleteFeedback));
         }
         /// <summary>
-        /// This is the manual update check. Unlike Form1_Load it has no try/catch, so a failed
-        /// request in checkForUpdate is not handled here.
+        /// This is the manual update check. As in Form1_Load, a failed request, download or save
+        /// in checkForUpdate is reported and the program keeps running.
         /// </summary>
         private void btnUpdate_Click(object sender, EventArgs e)
         {
             bool internetAvailable = NetworkInterface.GetIsNetworkAvailable();//Memeriksa Koneksi Pengguna
             if (internetAvailable == true)//Jikalau Koneksi Ada
             {
-                checkForUpdate();
+                try
+                {
+                    checkForUpdate();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message.ToString() + "\nBut you can keep continue", "Can't Connect to Server",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             else
             {

@@ -45,6 +45,19 @@ namespace MCPC_Crafting_Wiki.Tests
         }
 
         [Fact]
+        public void TheUpdateButtonReportsAServerErrorAndTheProgramKeepsRunning()
+        {
+            var ui = new Ui();
+            ui.Run("1.0.0.5", () =>
+            {
+                File.Delete(Path.Combine(Ui.Stubs, "updates", "test", "Version.txt"));
+                ui.Click(4, "btnUpdate");
+                Assert.Equal(new[] { "Can't Connect to Server: The remote server returned an error: (404) File not found.\nBut you can keep continue" },
+                    ui.Messages);
+            });
+        }
+
+        [Fact]
         public void TheUpdateButtonWithANewerVersionSavesTheArchiveWhereTheDialogSays()
         {
             string served = Path.Combine(Ui.Stubs, "updates", "test", "MCPC-Crafting-Wiki.zip");
