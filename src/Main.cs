@@ -650,11 +650,15 @@ namespace MCPC_Crafting_Wiki
             listView1.Items.Add("Glass Pane", 109).SubItems.AddRange(row1);
         }
         /// <summary>
-        /// This assumes the click selected a row. SelectedItems[0] throws when the selection is
-        /// empty.
+        /// A click that leaves no row selected, such as Ctrl+click on the selected row, opens no
+        /// window.
         /// </summary>
         private void listView1_MouseClick(object sender, MouseEventArgs e)
         {
+            if (listView1.SelectedItems.Count == 0)
+            {
+                return;
+            }
             // The name is stored first, so generateRecipe can check that the selection has not
             // changed before it reads the row.
             selected = listView1.SelectedItems[0].SubItems[0].Text;
@@ -2256,10 +2260,14 @@ namespace MCPC_Crafting_Wiki
         }
 
         /// <summary>
-        /// This needs a selected row, the same as listView1_MouseClick.
+        /// A click that leaves no row selected opens no window, the same as listView1_MouseClick.
         /// </summary>
         private void listView2_MouseClick(object sender, MouseEventArgs e)
         {
+            if (listView2.SelectedItems.Count == 0)
+            {
+                return;
+            }
             selected2 = listView2.SelectedItems[0].SubItems[0].Text;
             generateSmelting();
         }
@@ -2537,10 +2545,15 @@ namespace MCPC_Crafting_Wiki
         }
 
         /// <summary>
-        /// This needs a selected row, the same as the other list click handlers.
+        /// A click that leaves no row selected opens no window, the same as the other list click
+        /// handlers.
         /// </summary>
         private void listView3_MouseClick(object sender, MouseEventArgs e)
         {
+            if (listView3.SelectedItems.Count == 0)
+            {
+                return;
+            }
             selected3 = listView3.SelectedItems[0].SubItems[0].Text;
             generatePotionRecipe();
         }

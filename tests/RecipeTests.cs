@@ -108,6 +108,10 @@ namespace MCPC_Crafting_Wiki.Tests
                 {
                     File.Delete(picture);
                 }
+
+                view.SelectedItems.Clear();
+                ui.Call(list + "_MouseClick", view, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Assert.Equal(2, ui.Windows.Count);
             });
         }
 
