@@ -93,6 +93,7 @@ namespace MCPC_Crafting_Wiki
 
             // The image list is assigned even when loading failed partway, so the rows below are
             // still added.
+            listView1.SmallImageList?.Dispose();
             listView1.SmallImageList = image;
 
             //ListView Row1 (List1 name)
@@ -755,6 +756,7 @@ namespace MCPC_Crafting_Wiki
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+            listView1.SmallImageList?.Dispose();
             listView1.SmallImageList = image;
 
             //ListView Row1 (List1 name)
@@ -1496,6 +1498,7 @@ namespace MCPC_Crafting_Wiki
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+            listView1.SmallImageList?.Dispose();
             listView1.SmallImageList = image;
 
             //ListView Row1 (List1 name)
@@ -1652,6 +1655,8 @@ namespace MCPC_Crafting_Wiki
                 }
             }
             f.ShowDialog();
+            f.pictureBox1.Image?.Dispose();
+            f.Dispose();
         }
 
         /// <summary>
@@ -1885,14 +1890,16 @@ namespace MCPC_Crafting_Wiki
             btnSend.Text = "Send Feedback";
         }
         /// <summary>
-        /// This runs on a worker thread. It reads the text boxes directly, and every change to the
-        /// controls goes through btnSend.Invoke.
+        /// This runs on a worker thread. It reads the text boxes, and makes every change to the
+        /// controls, through btnSend.Invoke.
         /// </summary>
         public void sendFeedback()
         {
             diikuti = "<SMTP_PASSWORD_PART_3>";
             try
             {
+                string name = null, subject = null, message = null;
+                btnSend.Invoke(new UpdateUi(() => { name = txtName.Text; subject = txtSubject.Text; message = txtMessage.Text; }));
                 MailMessage email = new MailMessage();
                 SmtpClient smtpc = new SmtpClient("smtp.gmail.com");
                 smtpc.Host = ConfigurationManager.AppSettings["SmtpHost"] ?? smtpc.Host;
@@ -1900,12 +1907,12 @@ namespace MCPC_Crafting_Wiki
                 email.To.Add("feedback@wiki-app.example");
                 // The subject line carries the raw name. Only the HTML body uses the encoded
                 // copies.
-                email.Subject = "New Feedback From Client | " + txtName.Text;
+                email.Subject = "New Feedback From Client | " + name;
                 // User text is HTML-encoded, so characters like < or & show up as text in the HTML
                 // body instead of changing the markup.
-                string htmlName = WebUtility.HtmlEncode(txtName.Text);
-                string htmlSubject = WebUtility.HtmlEncode(txtSubject.Text);
-                string htmlMessage = WebUtility.HtmlEncode(txtMessage.Text);
+                string htmlName = WebUtility.HtmlEncode(name);
+                string htmlSubject = WebUtility.HtmlEncode(subject);
+                string htmlMessage = WebUtility.HtmlEncode(message);
                 string htmlRating = WebUtility.HtmlEncode(rating);
                 email.Body = "<head> <center><h2><b><font color=blue>New Feedback From Client</font></b></h2> <p>Feedback baru telah masuk kepada pihak Developer:</p> <p>--------------------------------------------------------------------------</p> <p>" + htmlName + "</p></center> </head> <body> Laporan feedback telah terkirim dari pengguna melalui software MCPC Crafting Wiki. <p><b>+--------------------------------------------------------------------------+</b></p> <p>Client Name: " + htmlName + "</p><p>Subject: " + htmlSubject + "<p>Rating: "+ htmlRating+ "</p> <p><b>+--------------------------------------------------------------------------+</b></p> <p>" + htmlMessage + "</p> <p><b>+--------------------------------------------------------------------------+</p></b><br /> <center>Copyright © 2017 Lumen Post | Created by Northwind Studio | Developed by Alex Morgan</center></body>";
                 email.IsBodyHtml = true;
@@ -1916,6 +1923,8 @@ namespace MCPC_Crafting_Wiki
                 smtpc.EnableSsl = true;
                 //Executing
                 smtpc.Send(email);
+                smtpc.Dispose();
+                email.Dispose();
             }
             catch (Exception ex)
             {
@@ -2037,6 +2046,7 @@ namespace MCPC_Crafting_Wiki
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+            listView2.SmallImageList?.Dispose();
             listView2.SmallImageList = image;
 
             //ListView Row1 (List1 name)
@@ -2092,6 +2102,7 @@ namespace MCPC_Crafting_Wiki
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+            listView2.SmallImageList?.Dispose();
             listView2.SmallImageList = image;
 
             //ListView Row1 (List1 name)
@@ -2192,6 +2203,7 @@ namespace MCPC_Crafting_Wiki
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+            listView2.SmallImageList?.Dispose();
             listView2.SmallImageList = image;
 
             //ListView Row1 (List1 name)
@@ -2257,6 +2269,8 @@ namespace MCPC_Crafting_Wiki
                 }
             }
             f.ShowDialog();
+            f.pictureBox1.Image?.Dispose();
+            f.Dispose();
         }
 
         /// <summary>
@@ -2412,6 +2426,7 @@ namespace MCPC_Crafting_Wiki
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+            listView3.SmallImageList?.Dispose();
             listView3.SmallImageList = image;
 
             //ListView Row 1 (List1 name)
@@ -2521,6 +2536,7 @@ namespace MCPC_Crafting_Wiki
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+            listView3.SmallImageList?.Dispose();
             listView3.SmallImageList = image;
 
             //ListView Row1 (List1 name)
@@ -2593,6 +2609,8 @@ namespace MCPC_Crafting_Wiki
                 }
             }
             f.ShowDialog();
+            f.pictureBox1.Image?.Dispose();
+            f.Dispose();
         }
         /// <summary>
         /// This uses the same filter and rebuild rule as the other search boxes, for listView3 and

@@ -79,30 +79,36 @@ namespace MCPC_Crafting_Wiki.Tests
                 string[] cells = Row(view, row);
                 string picture = Path.Combine("Image", pictures, cells[0] + ".png");
 
-                Crafting Open()
+                string[] shown = null;
+                Size size = Size.Empty;
+                Color back = Color.Empty;
+                ui.Opened = form =>
+                {
+                    var f = (Crafting)form;
+                    shown = new[] { f.Text, f.txtInformation.Text, f.groupBoxInformation.Text };
+                    size = f.pictureBox1.Image.Size;
+                    back = f.pictureBox1.BackColor;
+                };
+
+                void Open()
                 {
                     view.Items[row].Selected = true;
                     ui.Call(list + "_MouseClick", view, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-                    var f = (Crafting)ui.Windows.Last();
-                    Assert.IsType(window, f);
-                    Assert.Equal(cells[0], f.Text);
-                    Assert.Equal(cells[1], f.txtInformation.Text);
-                    Assert.Equal("Description [Data Code (" + cells[2] + ")]", f.groupBoxInformation.Text);
-                    return f;
+                    Assert.IsType(window, ui.Windows.Last());
+                    Assert.Equal(new[] { cells[0], cells[1], "Description [Data Code (" + cells[2] + ")]" }, shown);
                 }
 
-                Crafting nothing = Open();
-                Assert.Equal(new Size(32, 32), nothing.pictureBox1.Image.Size);
-                Assert.NotEqual(Color.FromArgb(198, 198, 198), nothing.pictureBox1.BackColor);
+                Open();
+                Assert.Equal(new Size(32, 32), size);
+                Assert.NotEqual(Color.FromArgb(198, 198, 198), back);
 
                 using (var made = new Bitmap(7, 5))
                     made.Save(picture, ImageFormat.Png);
                 try
                 {
-                    Crafting found = Open();
-                    Assert.Equal(new Size(7, 5), found.pictureBox1.Image.Size);
-                    Assert.Equal(Color.FromArgb(198, 198, 198), found.pictureBox1.BackColor);
-                    found.pictureBox1.Image.Dispose();
+                    Open();
+                    Assert.Equal(new Size(7, 5), size);
+                    Assert.Equal(Color.FromArgb(198, 198, 198), back);
                 }
                 finally
                 {

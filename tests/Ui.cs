@@ -15,7 +15,8 @@ namespace MCPC_Crafting_Wiki.Tests
     /// <summary>
     /// Starts Main as Program does, on a UI thread of its own, and answers every modal window
     /// that opens meanwhile: message boxes are recorded and answered from Answers (OK when it is
-    /// empty), a file dialog saves to SaveAs, and the program's own windows are recorded and closed.
+    /// empty), a file dialog saves to SaveAs, and the program's own windows are recorded, handed
+    /// to Opened and closed.
     /// </summary>
     internal sealed class Ui
     {
@@ -24,6 +25,8 @@ namespace MCPC_Crafting_Wiki.Tests
         public readonly List<Form> Windows = new List<Form>();
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
         public string SaveAs;
+        /// <summary>Called with each of the program's own windows while it is still open.</summary>
+        public Action<Form> Opened;
         public Main Main;
 
         /// <summary>Serves the given version, starts Main and runs the body on its thread.</summary>
@@ -81,6 +84,7 @@ namespace MCPC_Crafting_Wiki.Tests
                 else
                 {
                     Windows.Add(form);
+                    Opened?.Invoke(form);
                     form.Close();
                 }
             }
