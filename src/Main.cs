@@ -1896,12 +1896,12 @@ namespace MCPC_Crafting_Wiki
         public void sendFeedback()
         {
             diikuti = "<SMTP_PASSWORD_PART_3>";
+            MailMessage email = new MailMessage();
+            SmtpClient smtpc = new SmtpClient("smtp.gmail.com");
             try
             {
                 string name = null, subject = null, message = null;
                 btnSend.Invoke(new UpdateUi(() => { name = txtName.Text; subject = txtSubject.Text; message = txtMessage.Text; }));
-                MailMessage email = new MailMessage();
-                SmtpClient smtpc = new SmtpClient("smtp.gmail.com");
                 smtpc.Host = ConfigurationManager.AppSettings["SmtpHost"] ?? smtpc.Host;
                 email.From = new MailAddress("feedback@wiki-app.example", "Admin MCPC Crafting Wiki");
                 email.To.Add("feedback@wiki-app.example");
@@ -1923,8 +1923,6 @@ namespace MCPC_Crafting_Wiki
                 smtpc.EnableSsl = true;
                 //Executing
                 smtpc.Send(email);
-                smtpc.Dispose();
-                email.Dispose();
             }
             catch (Exception ex)
             {
@@ -1933,6 +1931,11 @@ namespace MCPC_Crafting_Wiki
                 MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 btnSend.Invoke(new UpdateUi(failureFeedback));
                 return;
+            }
+            finally
+            {
+                smtpc.Dispose();
+                email.Dispose();
             }
             btnSend.Invoke(new UpdateUi(CompleteFeedback));
         }
